@@ -1846,9 +1846,9 @@ namespace trnmodintra_
     }
 
     /// <summary>
-    /// Records an error in the session's message object. Every caller invokes this from inside a
-    /// catch block and rethrows right after, so it must never throw; an exception escaping here
-    /// would replace the error being reported.
+    /// Records an error in the session's message object. Every hook invokes this from inside a
+    /// catch block and rethrows right after, or returns false in the PerformTask_* hooks, so it
+    /// must never throw; an exception escaping here would replace the error being reported.
     /// </summary>
     public void FillMessageObject(string sMethod, string sErrNumber, string sErrMessage)
     {
@@ -1856,7 +1856,7 @@ namespace trnmodintra_
       {
         // The entry is cast directly. No current request, no session, a missing entry or an entry
         // of another type all end in an exception that the empty catch below swallows, so the
-        // message is silently dropped while the caller still rethrows.
+        // message is silently dropped while the caller still rethrows or returns false.
         ISessionManager SessionManager =
           (ISessionManager)HttpContext.Current.Session["SessionManager"];
         IMessage Messages = SessionManager.GetMessageObject();
