@@ -70,8 +70,7 @@ namespace trnmodintra_
             try
             {
                 // Null means this screen exposes no control for any id.
-                IControl iGetControl = null;
-                return iGetControl;
+                return null;
             }
             catch (Exception e)  // catch the exception for debugging
             {
@@ -94,8 +93,7 @@ namespace trnmodintra_
             {
                 // An empty string is returned for every link, item and instance. Callers cannot
                 // tell an unset item from one holding an empty value.
-                string sDataItemValue = "";
-                return sDataItemValue;
+                return "";
             }
             catch (Exception e) // Catch the exception for debugging
             {
@@ -119,8 +117,7 @@ namespace trnmodintra_
             {
                 // One instance is reported for every link and item, so a caller looping over
                 // instances runs exactly once.
-                long iInstances = 1;
-                return iInstances;
+                return 1;
             }
             catch (Exception e) // Catch the exception for debugging
             {
@@ -188,10 +185,8 @@ namespace trnmodintra_
             {
                 // The node is serialized only inside the catch, so the cost of OuterXml is paid
                 // only when a failure is being recorded.
-                string sTypeXML = "";
-                sTypeXML = nodeScreenInfo.OuterXml;
                 FillMessageObject("ep_ui_prf : UpdateScreenData(sTabName = \"" + sTabName +
-                    "\", nodeScreenInfo =\"" + sTypeXML + "\")", "ILBO0010", e.Message);
+                    "\", nodeScreenInfo =\"" + nodeScreenInfo.OuterXml + "\")", "ILBO0010", e.Message);
                 throw new Exception(e.Message, e);
             }
         }
@@ -249,8 +244,7 @@ namespace trnmodintra_
             try
             {
                 // An empty display URL means no display link is given for any tab.
-                string sDisplayURL = "";
-                return sDisplayURL;
+                return "";
             }
             catch (Exception e) // Catch the exception for debugging
             {
