@@ -1857,12 +1857,12 @@ namespace trnmodintra_
         // The entry is cast directly. No current request, no session, a missing entry or an entry
         // of another type all end in an exception that the empty catch below swallows, so the
         // message is silently dropped while the caller still rethrows or returns false.
-        ISessionManager SessionManager =
+        ISessionManager iSManager =
           (ISessionManager)HttpContext.Current.Session["SessionManager"];
-        IMessage Messages = SessionManager.GetMessageObject();
+        IMessage iMsg = iSManager.GetMessageObject();
         // Every hook's catch block funnels through this call with the same argument order: code,
         // text, source label, an empty string, then "5" passed as a string.
-        Messages.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
+        iMsg.AddMessage(sErrNumber, sErrMessage, sMethod, string.Empty, "5");
       }
       catch (Exception)
       {
